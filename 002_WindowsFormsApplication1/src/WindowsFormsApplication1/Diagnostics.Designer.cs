@@ -427,6 +427,7 @@ namespace WindowsFormsApplication1
             this.buttonFPGAReset.TabIndex = 68;
             this.buttonFPGAReset.Text = "FPGA Reset";
             this.buttonFPGAReset.UseVisualStyleBackColor = true;
+            this.buttonFPGAReset.Click += new System.EventHandler(this.buttonFPGAReset_Click);
             // 
             // Diagnostics
             // 

@@ -215,6 +215,14 @@ namespace WindowsFormsApplication1
                 UpdateTrace("Get ARM Config command failed.");
         }
 
+        private void buttonFPGAReset_Click(object sender, EventArgs e)
+        {
+            if (stroker.FPGAReset())
+                UpdateTrace("FPGA reset.");
+            else
+                UpdateTrace("FPGA reset failed. " + stroker.Error);
+        }
+
         private void buttonGetFPGAConfigurationRegister_Click(object sender, EventArgs e)
         {
             Int16 c = 0;
