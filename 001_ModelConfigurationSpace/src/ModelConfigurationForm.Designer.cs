@@ -1467,7 +1467,7 @@ namespace ModelConfigurationSpace
             // textBoxUserString
             // 
             this.textBoxUserString.Location = new System.Drawing.Point(9, 30);
-            this.textBoxUserString.MaxLength = 64;
+            this.textBoxUserString.MaxLength = 63;
             this.textBoxUserString.Multiline = true;
             this.textBoxUserString.Name = "textBoxUserString";
             this.textBoxUserString.Size = new System.Drawing.Size(633, 143);

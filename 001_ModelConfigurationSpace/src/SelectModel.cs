@@ -24,8 +24,7 @@ namespace SelectModelSpace
         /// </summary>
         public bool OpenFile()
         {
-            string folder = Path.GetDirectoryName(typeof(SelectModel).Assembly.Location);
-            fileName = Path.Combine(folder, ModelListName);
+            fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ModelListName);
             string[] lines;
             try
             {

@@ -39,12 +39,12 @@ namespace Stroker.Tests
             {
                 var console = Ui.Shown(new StrokerConsole());
                 console.stroker.ClearErrorReport();
-                byte[] unserved = new byte[1];
-                console.stroker.PollData(ref unserved);
+                byte[] page = null;
+                Assert.False(console.stroker.GetModelInformation(16, ref page));
                 string report = Ui.Click(console, "buttonErrorReport");
                 Assert.Contains("Error Report:", report);
                 Assert.Contains("Table Version = 1", report);
-                Assert.Contains("ERROR_GENERAL_USB\t0xD4\tVR_POLL_DATA", report);
+                Assert.Contains("ERROR_GENERAL_USB\t0xFF\tVR_TIERED_COMMAND", report);
             });
         }
 

@@ -378,9 +378,9 @@ namespace ModelConfigurationFormatSpace
                 adcCoef2 = BitConverter.ToSingle(config, (int)FeatureIndex.AdcCoef2);
                 r298Int16 = BitConverter.ToInt16(config, (int)FeatureIndex.R298);
                 betaInt16 = BitConverter.ToInt16(config, (int)FeatureIndex.beta);
-                calibrationDateString = Encoding.Default.GetString(config, (int)FeatureIndex.CalDate, (int)FeatureIndex.CalBy - (int)FeatureIndex.CalDate);
+                calibrationDateString = Encoding.Default.GetString(config, (int)FeatureIndex.CalDate, (int)FeatureIndex.CalBy - (int)FeatureIndex.CalDate).Trim(new char[' ']);
                 // Reads 3 bytes (60-62), the room before the revision byte.
-                calibratedByString = Encoding.Default.GetString(config, (int)FeatureIndex.CalBy, (int)FeatureIndex.Revision - (int)FeatureIndex.CalBy);
+                calibratedByString = Encoding.Default.GetString(config, (int)FeatureIndex.CalBy, (int)FeatureIndex.Revision - (int)FeatureIndex.CalBy).Trim(new char[' ']);
                 if (config[(int)FeatureIndex.Revision] == (byte)1)
                     return (byte)1;
                 return 0;

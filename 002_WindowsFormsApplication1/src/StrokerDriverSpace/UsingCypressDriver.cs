@@ -444,7 +444,7 @@ namespace StrokerDriverSpace
                 {
                     myDev.ControlEndPt.ReqType = CyConst.REQ_VENDOR;
                     myDev.ControlEndPt.ReqCode = cmd;
-                    myDev.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
+                    myDev.ControlEndPt.Direction = CyConst.DIR_TO_DEVICE;
                     myDev.ControlEndPt.Value = value;
                     myDev.ControlEndPt.Index = index;
                     if (myDev.ControlEndPt.XferData(ref buf, ref len))

@@ -925,7 +925,7 @@ namespace WindowsFormsApplication1
             // 
             this.numericUpDownTriggerDelay.Location = new System.Drawing.Point(69, 27);
             this.numericUpDownTriggerDelay.Margin = new System.Windows.Forms.Padding(4);
-            this.numericUpDownTriggerDelay.Maximum = new decimal(new int[] { 17000000, 0, 0, 0 });
+            this.numericUpDownTriggerDelay.Maximum = new decimal(new int[] { 16777215, 0, 0, 0 });
             this.numericUpDownTriggerDelay.Name = "numericUpDownTriggerDelay";
             this.numericUpDownTriggerDelay.Size = new System.Drawing.Size(75, 22);
             this.numericUpDownTriggerDelay.TabIndex = 19;

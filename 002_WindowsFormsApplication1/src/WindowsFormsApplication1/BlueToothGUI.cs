@@ -532,7 +532,7 @@ namespace WindowsFormsApplication1
             UInt32 delay = 0;
             if (BTComm.GetTriggerDelay(ref delay) == true)
             {
-                // The trigger delay control allows 0 to 17000000. That range fits UInt32 for the
+                // The trigger delay control allows 0 to 16777215. That range fits UInt32 for the
                 // set, but a larger device value throws when assigned here.
                 numericUpDownTriggerDelay.Value = delay;
                 UpdateTrace("Trigger delay = " + delay);

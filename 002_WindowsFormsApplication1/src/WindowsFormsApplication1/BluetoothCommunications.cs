@@ -170,10 +170,9 @@ namespace WindowsFormsApplication1 {
                             if (SendWithDelay(bluetoothName)) {
                                 // Step 4: receive bluetooth name with "\n" in between the name and "CMD>"
                                 if (bluePort.WaitForResponse(out resp)) {
-                                    // The whole shared buffer is decoded, so the name carries
-                                    // trailing bytes and only newline and carriage return are
-                                    // trimmed from the end.
-                                    string s = System.Text.Encoding.ASCII.GetString(resp);
+                                    // Only the reply up to its newline is decoded, not the
+                                    // rest of the shared buffer.
+                                    string s = System.Text.Encoding.ASCII.GetString(resp, 0, Array.IndexOf(resp, (byte)'\n') + 1);
                                     s = s.TrimEnd('\n');
                                     name = s.TrimEnd('\r');
                                     char[] exitcmd = { '-', '-', '-', '\r' };
