@@ -47,9 +47,11 @@ namespace Stroker.Tests
         {
             Ui.Run(() =>
             {
-                var diagnostics = Open();
-                Assert.Contains("Serial number = ", Ui.Click(diagnostics, "buttonGetSerialNumber"));
-                Assert.Contains("FPGA Configuration Register = ", Ui.Click(diagnostics, "buttonGetFPGAConfigurationRegister"));
+                var stroker = new StrokerSpace.Stroker(9386, 9);
+                Assert.True(stroker.SetSerialNumber("BX-7"));
+                var diagnostics = Ui.Shown(new Diagnostics(stroker));
+                Assert.Contains("Serial number = BX-7\r\n", Ui.Click(diagnostics, "buttonGetSerialNumber"));
+                Assert.Contains("FPGA Configuration Register = 0012\r\n\tUSB Speed = High", Ui.Click(diagnostics, "buttonGetFPGAConfigurationRegister"));
             }, "libusb", "0x0009");
         }
 
