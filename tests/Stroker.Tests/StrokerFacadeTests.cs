@@ -20,15 +20,7 @@ namespace Stroker.Tests
 
         static void On(string stack, string pid, Action<StrokerSpace.Stroker> job)
         {
-            Environment.SetEnvironmentVariable("STROKER_STANDIN", stack);
-            Environment.SetEnvironmentVariable("STROKER_STANDIN_PID", pid);
-            try { job(new StrokerSpace.Stroker(9386, 9)); }
-            finally
-            {
-                // Back to the defaults: libusb, 0x4000.
-                Environment.SetEnvironmentVariable("STROKER_STANDIN", null);
-                Environment.SetEnvironmentVariable("STROKER_STANDIN_PID", null);
-            }
+            Ui.Run(() => job(new StrokerSpace.Stroker(9386, 9)), stack, pid);
         }
 
         static bool IsArm(string pid) => pid == Arm || pid == Beltarix;
