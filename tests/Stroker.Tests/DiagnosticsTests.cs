@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Text;
 using WindowsFormsApplication1;
 using Xunit;
@@ -23,6 +25,8 @@ namespace Stroker.Tests
                 Assert.Contains("Page 3", page);
                 Assert.Contains("FF FF FF FF", page);
                 Assert.DoesNotContain("FAILED", page);
+                string[] dump = page.Substring(page.IndexOf("00000000")).Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(new[] { "00000000", "00000010", "00000020", "00000030" }, dump.Select(line => line.Substring(0, 8)));
 
                 Ui.Find<System.Windows.Forms.RadioButton>(diagnostics, "radioButtonPageAll").Checked = true;
                 Assert.Contains("Page 7 cleared.", Ui.Click(diagnostics, "buttonClearPage"));

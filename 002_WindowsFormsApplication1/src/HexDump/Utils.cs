@@ -22,9 +22,9 @@ namespace HexDump
 
             int lineLength = firstCharColumn
                 + bytesPerLine           // - characters to show the ascii value
-                + Environment.NewLine.Length; // Carriage return and line feed (should normally be 2)
+                + Environment.NewLine.Length; // Carriage return and line feed, or line feed alone
 
-            char[] line = (new String(' ', lineLength - 2) + Environment.NewLine).ToCharArray();
+            char[] line = (new String(' ', lineLength - Environment.NewLine.Length) + Environment.NewLine).ToCharArray();
             int expectedLines = (bytesLength + bytesPerLine - 1) / bytesPerLine;
             System.Text.StringBuilder result = new System.Text.StringBuilder(expectedLines * lineLength);
 
