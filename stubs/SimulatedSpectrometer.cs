@@ -24,6 +24,10 @@ namespace StrokerStandIn
         const int PixelCount = 1024;
         const int Ambient = 25;                  // CCD and laser temperature with no control
         const int FpgaConfiguration = 0x0012;   // bit 2 clear: high-speed USB
+        const int FpgaConfigurationBlock = 0x020301;    // Beltarix optics blocks, 3 bytes
+        const int CalibrationBlock = 0x000514;
+        static readonly byte[] ArmConfiguration = { 0x41, 0x52, 0x4D, 0x01, 0x00, 0x04, 0x00, 0x00, 0x10, 0x27, 0x00, 0x00, 0xE8, 0x03, 0x5A, 0xA5 };
+        const byte FpgaStatus = 0x81;
         const string FpgaRevision = "01.2.07";  // 7 ASCII characters
         const int ModelPages = 0x3C00;          // model page n is EEPROM 0x3C00 + 64 * n
 
@@ -159,6 +163,14 @@ namespace StrokerStandIn
                     return Reply(data, length, Word(Ambient));
                 case 0xd7:
                     return Reply(data, length, Stored(0xda)[0] != 0 ? Stored(0xd9) : Word(Ambient));
+                case 0xa1:
+                    return ProductId == 0x0009 && Reply(data, length, BitConverter.GetBytes(FpgaConfigurationBlock));
+                case 0xa2:      // the EEPROM request of the other families is served above
+                    return ProductId == 0x0009 && Reply(data, length, BitConverter.GetBytes(CalibrationBlock));
+                case 0xa4:
+                    return ProductId == 0x0009 && Reply(data, length, ArmConfiguration);
+                case 0xa7:
+                    return ProductId == 0x0009 && Reply(data, length, new byte[] { FpgaStatus });
                 case 0xdf:
                     uint actual = IntegrationTime * 1000;
                     return Reply(data, length, new byte[] { (byte)actual, (byte)(actual >> 8), (byte)(actual >> 16) });

@@ -46,8 +46,10 @@ namespace Stroker.Tests
             Ui.Run(() => Assert.Contains(trace, Ui.Click(Open(), "buttonFPGAReset")), stack);
         }
 
-        [Fact]
-        public void BeltarixOpticsButtonsReadTheDevice()
+        [Theory]
+        [InlineData("libusb")]
+        [InlineData("cyusb")]
+        public void BeltarixOpticsButtonsReadTheDevice(string stack)
         {
             Ui.Run(() =>
             {
@@ -56,7 +58,11 @@ namespace Stroker.Tests
                 var diagnostics = Ui.Shown(new Diagnostics(stroker));
                 Assert.Contains("Serial number = BX-7\r\n", Ui.Click(diagnostics, "buttonGetSerialNumber"));
                 Assert.Contains("FPGA Configuration Register = 0012\r\n\tUSB Speed = High", Ui.Click(diagnostics, "buttonGetFPGAConfigurationRegister"));
-            }, "libusb", "0x0009");
+                Assert.Contains("FPGA config block = 131841\r\n", Ui.Click(diagnostics, "buttonGetFPGAConfigurationBlock"));
+                Assert.Contains("Calibration block = 1300\r\n", Ui.Click(diagnostics, "buttonGetCalibrationBlock"));
+                Assert.Contains("ARM config\r\n00000000   41 52 4D 01 00 04 00 00  10 27 00 00 E8 03 5A A5   ARM", Ui.Click(diagnostics, "buttonReadARMConfig"));
+                Assert.Contains("FPGA status = 81\r\n", Ui.Click(diagnostics, "buttonGetFPGAStatusRegister"));
+            }, stack, "0x0009");
         }
 
         [Fact]

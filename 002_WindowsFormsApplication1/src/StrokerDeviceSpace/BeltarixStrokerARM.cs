@@ -297,11 +297,23 @@ namespace StrokerDeviceSpace
 
         public override bool GetFPGAConfigurationBlock(ref int config)
         {
+            if (myDevice == null)
+                error = "No stroker device found.";
+            else if (myDevice.GetCommand((byte)Commands.VR_READ_FPGA_CONFIG, ref config))
+                return true;
+            else
+                error = myDevice.error;
             return false;
         }
 
         public override bool GetCalibrationBlock(ref int block)
         {
+            if (myDevice == null)
+                error = "No stroker device found.";
+            else if (myDevice.GetCommand((byte)Commands.VR_READ_CALIBRATION, ref block))
+                return true;
+            else
+                error = myDevice.error;
             return false;
         }
 
@@ -332,11 +344,23 @@ namespace StrokerDeviceSpace
 
         public override bool GetARMConfig(ref byte[] data)
         {
+            if (myDevice == null)
+                error = "No stroker device found.";
+            else if (myDevice.GetCommand((byte)Commands.VR_READ_ARM_CONFIG, ref data, data.Length))
+                return true;
+            else
+                error = myDevice.error;
             return false;
         }
 
         public override bool GetFPGAStatus(ref byte[] data)
         {
+            if (myDevice == null)
+                error = "No stroker device found.";
+            else if (myDevice.GetCommand((byte)Commands.VR_GET_FPGA_STATUS, ref data, data.Length))
+                return true;
+            else
+                error = myDevice.error;
             return false;
         }
 

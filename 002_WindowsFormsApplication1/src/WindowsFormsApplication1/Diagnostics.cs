@@ -175,7 +175,6 @@ namespace WindowsFormsApplication1
                 UpdateTrace("FPGA config block = " + block);
             else
                 UpdateTrace("Get FPGA config block failed.");
-            UpdateTrace("FINISH IMPLEMENTATION");
         }
 
         private void buttonGetCalibrationBlock_Click(object sender, EventArgs e)
@@ -185,7 +184,6 @@ namespace WindowsFormsApplication1
                 UpdateTrace("Calibration block = " + block);
             else
                 UpdateTrace("Get calibration block failed.");
-            UpdateTrace("FINISH IMPLEMENTATION");
         }
 
         private void buttonGetSerialNumber_Click(object sender, EventArgs e)
@@ -201,7 +199,7 @@ namespace WindowsFormsApplication1
         {
             byte[] buf = new byte[16];
             if (stroker.GetARMConfig(ref buf))
-                UpdateTrace("FINISH IMPLEMENTATION");
+                UpdateTrace("ARM config\r\n" + HexDump.Utils.HexDump(buf, buf.Length));
             else
                 UpdateTrace("Get ARM Config command failed.");
         }
@@ -210,9 +208,9 @@ namespace WindowsFormsApplication1
         {
             byte[] buf = new byte[1];
             if (stroker.GetFPGAStatus(ref buf))
-                UpdateTrace("FINISH IMPLEMENTATION");
+                UpdateTrace(String.Format("FPGA status = {0:X2}", buf[0]));
             else
-                UpdateTrace("Get ARM Config command failed.");
+                UpdateTrace("Get FPGA status command failed.");
         }
 
         private void buttonFPGAReset_Click(object sender, EventArgs e)
