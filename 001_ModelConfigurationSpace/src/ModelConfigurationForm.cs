@@ -547,6 +547,7 @@ namespace ModelConfigurationSpace
                     }
                 }
             }
+            selectModel.Dispose();
             // The button is re-enabled on every path, including when the file fails to open or the
             // dialog is cancelled.
             buttonSelectModel.Enabled = true;
