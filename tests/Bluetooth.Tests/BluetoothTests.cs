@@ -171,6 +171,21 @@ namespace Bluetooth.Tests
             Assert.NotEqual(0xAA, image[0]);       // a plain frame has no header
             Assert.True(bt.GetFrameCount(ref after));
             Assert.Equal(before + 2, after);
+
+            // Five frames that arrive before one wait, more than the first buffer holds, all
+            // reach the caller.
+            using (var own = new StandIn())
+            {
+                own.Comm.DisconnectDevice();
+                var port = new MySerialPortSpace.MySerialPort();
+                Assert.True(port.ConnectDevice(own.Port));
+                byte crc = new CRCSpace.CRC().CalculateCRC(new byte[] { 0, 1, 0x0A }, 3);
+                for (int i = 0; i < 5; i++)
+                    Assert.True(port.SendData(new byte[] { (byte)'<', 0, 1, 0x0A, crc, (byte)'>', 0 }));
+                Assert.True(port.WaitForResponse(out byte[] frames, 5 * 2048));
+                Assert.Equal(frames.Take(2048), frames.Skip(4 * 2048).Take(2048));
+                port.DisconnectDevice();
+            }
         }
 
         [Fact]

@@ -55,6 +55,7 @@ namespace Stroker.Tests
         [InlineData(Lib, InGas, "IsDeviceStrokerInGas IsDeviceEnhancedStrokerInGas", "1.2.3.4")]
         [InlineData(Lib, Arm, "IsDeviceEnhancedARM", "1.2.3.4")]
         [InlineData(Cy, Arm, "IsDeviceEnhancedARM", "1.2.3.4")]
+        [InlineData(Lib, "0x000A", "", "3.4")]     // no handler of its own: the basic one stays
         public void Identity_FamilyByProductId_ConnectLine_Names_Revisions(string stack, string pid, string family, string revision)
         {
             On(stack, pid, s =>
@@ -73,6 +74,18 @@ namespace Stroker.Tests
                 Assert.Equal("SIM00001", s.SerialNumber);
                 Assert.Equal(revision, Got<string>(s.GetCodeRevision));
                 Assert.Equal("01.2.07", Got<string>(s.GetFPGARevision));
+                if (stack != Cy)
+                    return;
+                // The Cypress driver refuses commands until it has a device, then finds it by its ids.
+                var driver = new StrokerDriverSpace.UsingCypressDriver();
+                bool on = false;
+                byte[] reply = new byte[1];
+                Assert.False(driver.GetCommand(0xd4, ref on));
+                Assert.False(driver.SetCommand(0xb2, 1u) || driver.SetCommand(0xb2, (ushort)1) ||
+                             driver.SetCommand(0xb2, 1m) || driver.SetCommand(0xb2, (byte)1, ref reply));
+                int id = Convert.ToInt32(pid, 16);
+                Assert.True(driver.FindDevice(9386, id) && driver.FindDevice(9386, id));
+                Assert.Equal(id, driver.productID);
             });
         }
 

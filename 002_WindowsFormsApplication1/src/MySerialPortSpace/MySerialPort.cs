@@ -4,7 +4,7 @@ using System.Diagnostics;
 
 namespace MySerialPortSpace {
     /// <summary>
-    /// Gathers bytes from the DataReceived event into one fixed buffer, and WaitForResponse drains
+    /// Gathers bytes from the DataReceived event into one buffer, and WaitForResponse drains
     /// that buffer by polling.
     /// </summary>
     class MySerialPort {
@@ -12,12 +12,13 @@ namespace MySerialPortSpace {
         private SerialPort comport;
         private int rspIn = 0;
         private byte[] response;
+        private readonly object rspLock = new object();
         public string status;
         char terminatingChar = '\n';
 
         public MySerialPort() {
-            // This is the fixed receive capacity. A reply longer than 10000 bytes before a wait
-            // resets the index would overrun the buffer.
+            // This is the initial receive capacity. DataReceived grows the buffer when more bytes
+            // arrive before a wait resets the index.
             response = new byte[10000];
         }
 
@@ -57,6 +58,9 @@ namespace MySerialPortSpace {
             }
             else
             {
+                // A port left open by an earlier connect is closed first, so it can be reopened.
+                if (comport != null)
+                    comport.Close();
                 comport = new SerialPort();
                 // The handler is attached before Open so that no early bytes arrive without one.
                 comport.DataReceived += new SerialDataReceivedEventHandler(DataReceived);
@@ -85,14 +89,18 @@ namespace MySerialPortSpace {
         }
 
         /// <summary>
-        /// Runs on a serial-port worker thread. rspIn is shared with the polling thread without a
-        /// lock.
+        /// Runs on a serial-port worker thread. rspIn is shared with the polling thread under
+        /// rspLock.
         /// </summary>
         private void DataReceived(object sender, SerialDataReceivedEventArgs e) {
             if (comport.IsOpen) {
-                int bytes = comport.BytesToRead;
-                comport.Read(response, rspIn, bytes);
-                rspIn += bytes;
+                lock (rspLock) {
+                    int bytes = comport.BytesToRead;
+                    if (rspIn + bytes > response.Length)
+                        Array.Resize(ref response, rspIn + bytes);
+                    comport.Read(response, rspIn, bytes);
+                    rspIn += bytes;
+                }
             }
         }
 
@@ -130,27 +138,28 @@ namespace MySerialPortSpace {
             // A fixed 500 ms busy-wait before any check, so every call costs at least half a
             // second.
             while (sw.ElapsedMilliseconds < 500) { }
-            while (sw.ElapsedMilliseconds < 10000) {
-                if (rspIn != 0) {
-                    if ((response[rspIn - 1] == terminatingChar) && count == 0) {
-                        // The whole 10000-byte buffer is returned, not a copy of the reply.
-                        // Callers must use the framing or the count to find the end.
-                        resp = response;
-                        // Resetting the index makes the next DataReceived overwrite this buffer,
-                        // which the caller may still be reading.
-                        rspIn = 0;
-                        sw.Stop();
-                        return true;
-                    }
-                    if ((count > 0) && (rspIn >= count)) {
-                        resp = response;
-                        rspIn = 0;
-                        sw.Stop();
-                        return true;
+            while (true) {
+                lock (rspLock) {
+                    if (rspIn != 0) {
+                        if ((response[rspIn - 1] == terminatingChar) && count == 0) {
+                            // A copy of the whole buffer is returned, not just the reply.
+                            // Callers must use the framing or the count to find the end.
+                            resp = (byte[])response.Clone();
+                            // Resetting the index makes the next DataReceived overwrite the
+                            // buffer, not the copy the caller is reading.
+                            rspIn = 0;
+                            sw.Stop();
+                            return true;
+                        }
+                        if ((count > 0) && (rspIn >= count)) {
+                            resp = (byte[])response.Clone();
+                            rspIn = 0;
+                            sw.Stop();
+                            return true;
+                        }
                     }
                 }
-                // This branch cannot trigger inside the loop condition, so a timeout exits through
-                // the final return with status left unchanged.
+                // The timeout ends the wait and is reported in status.
                 if (sw.ElapsedMilliseconds > 10000)
                 {
                     status = "No comport response";

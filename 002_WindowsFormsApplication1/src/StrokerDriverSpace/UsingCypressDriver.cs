@@ -12,6 +12,12 @@ namespace StrokerDriverSpace
         /// </summary>
         CyUSBDevice myDev = null;  // Assume only one 
 
+        /// <summary>
+        /// The list that raises the attach and remove events. It is kept for the life of the
+        /// program, so the handlers that ConnectDevice adds once stay registered on it.
+        /// </summary>
+        static USBDeviceList deviceList = null;
+
         public override int productID { get; set; }
         public override int vendorID { get; set; }
         public override string error { get; set; } // last error
@@ -34,18 +40,16 @@ namespace StrokerDriverSpace
 
             if (usbDevices.Count > 0)
             {
-                // The lookup uses the stored productID and vendorID, not the vid and pid
-                // arguments.
-                myDev = usbDevices[productID, vendorID] as CyUSBDevice;
+                myDev = usbDevices[pid, vid] as CyUSBDevice;
                 if (myDev == null)
                 {
-                    // Falls back to the first CyUSB device and takes its IDs, so later calls
-                    // report the device actually opened.
+                    // Falls back to the first CyUSB device.
                     myDev = usbDevices[0] as CyUSBDevice;
-                    vendorID = myDev.VendorID;
-                    productID = myDev.ProductID;
-                    return true;
                 }
+                // Takes the IDs of the device, so later calls report the device actually opened.
+                vendorID = myDev.VendorID;
+                productID = myDev.ProductID;
+                return true;
             }
 
             return false;
@@ -54,11 +58,12 @@ namespace StrokerDriverSpace
 
         public override bool ConnectDevice(ref String result, ref bool eventsAlreadyAdded, System.EventHandler DeviceRemoved, System.EventHandler DeviceAttached)
         {
-            // Builds a fresh device list on each connect; the attach and remove events are raised
-            // through this list.
-            USBDeviceList usbDevices = new USBDeviceList(CyConst.DEVICES_CYUSB);
+            // The device list is built on the first connect and kept; the attach and remove events
+            // are raised through this list.
+            if (deviceList == null)
+                deviceList = new USBDeviceList(CyConst.DEVICES_CYUSB);
             
-            if (usbDevices.Count == 0)
+            if (deviceList.Count == 0)
             {
                 result = "No USB device found.";
                 return false;
@@ -69,8 +74,8 @@ namespace StrokerDriverSpace
                 // each event fire more than once.
                 if (!eventsAlreadyAdded)
                 {
-                    usbDevices.DeviceRemoved += new EventHandler(DeviceRemoved);
-                    usbDevices.DeviceAttached += new EventHandler(DeviceAttached);
+                    deviceList.DeviceRemoved += new EventHandler(DeviceRemoved);
+                    deviceList.DeviceAttached += new EventHandler(DeviceAttached);
                     eventsAlreadyAdded = true;
                 }
 
@@ -186,9 +191,7 @@ namespace StrokerDriverSpace
         {
             error = "Stroker device not set up correctly";
 
-            // Unlike the other reads, myDev is not checked here, so calling this before FindDevice
-            // throws.
-            if (myDev.ControlEndPt != null)
+            if (myDev != null && myDev.ControlEndPt != null)
             {
                 myDev.ControlEndPt.ReqType = CyConst.REQ_VENDOR;
                 myDev.ControlEndPt.Direction = CyConst.DIR_FROM_DEVICE;
@@ -301,7 +304,7 @@ namespace StrokerDriverSpace
 
         public override Boolean SetCommand(byte cmd, uint value)
         {
-            if (myDev.ControlEndPt != null)
+            if (myDev != null && myDev.ControlEndPt != null)
             {
                 int len = 1;
                 byte[] DataBuffer = new byte[len];
@@ -320,7 +323,7 @@ namespace StrokerDriverSpace
 
         public override Boolean SetCommand(byte cmd, ushort value)
         {
-            if (myDev.ControlEndPt != null)
+            if (myDev != null && myDev.ControlEndPt != null)
             {
                 int len = 1;
                 byte[] DataBuffer = new byte[len];
@@ -337,7 +340,7 @@ namespace StrokerDriverSpace
 
         public override Boolean SetCommand(byte cmd, decimal value)
         {
-            if (myDev.ControlEndPt != null)
+            if (myDev != null && myDev.ControlEndPt != null)
             {
                 int len = 1;
                 byte[] DataBuffer = new byte[len];
@@ -394,7 +397,7 @@ namespace StrokerDriverSpace
         {
             error = "Stroker device not set up correctly";
 
-            if (myDev.ControlEndPt != null)
+            if (myDev != null && myDev.ControlEndPt != null)
             {
                 int len = response.Length;
 

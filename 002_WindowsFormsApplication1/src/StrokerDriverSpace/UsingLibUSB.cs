@@ -97,10 +97,13 @@ namespace StrokerDriverSpace
         {
 
 
-            // A new notifier is opened on every call, so repeated connects add more notifiers and
-            // each event reaches the handlers more than once. eventsAlreadyAdded is not used here.
-            UsbDeviceNotifier = DeviceNotifier.OpenDeviceNotifier();
-            UsbDeviceNotifier.OnDeviceNotify += new EventHandler<DeviceNotifyEventArgs>(DeviceEvent);
+            // The notifier is opened on the first call only; a repeated connect just replaces the
+            // handlers, so each event reaches them once. eventsAlreadyAdded is not used here.
+            if (UsbDeviceNotifier == null)
+            {
+                UsbDeviceNotifier = DeviceNotifier.OpenDeviceNotifier();
+                UsbDeviceNotifier.OnDeviceNotify += new EventHandler<DeviceNotifyEventArgs>(DeviceEvent);
+            }
 
             _DeviceAttached = DeviceAttached;
             _DeviceRemoved = DeviceRemoved;

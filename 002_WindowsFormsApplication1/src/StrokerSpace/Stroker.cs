@@ -33,17 +33,17 @@ namespace StrokerSpace
         /// <summary>
         /// A BasicStroker is made first only to search for the device; once found, it is swapped
         /// for the handler matching the reported product id, passing on the same driver object.
+        /// An id with no handler of its own keeps the searching BasicStroker, of type Undefined.
         /// </summary>
         public Stroker(int vid, int pid)
         {
             myStrokerDevice = new StrokerDeviceSpace.BasicStroker();
             if (myStrokerDevice.FindDevice(vid, pid))
             {
-                // SelectDevice returns null for unlisted ids and for 0x000A/0x000B, so after this
-                // line the handler can be null and most pass-through members would then throw
-                // NullReferenceException.
+                // SelectDevice returns null for unlisted ids and for 0x000A/0x000B; the searching
+                // handler then stays.
                 myStrokerDevice = SelectDevice(myStrokerDevice.ProductId,
-                                               myStrokerDevice.device);
+                                               myStrokerDevice.device) ?? myStrokerDevice;
             }
 
         }
@@ -65,8 +65,7 @@ namespace StrokerSpace
 
         public Boolean IsDeviceBeltarixStroker
         {
-            // Unlike the Enhanced checks below, this getter and the next two do not test for null,
-            // so they throw when no handler was selected.
+            // Unlike the Enhanced checks below, this getter and the next two do not test for null.
             get { if (myStrokerDevice.strokerDeviceType == (int)StrokerDeviceType.BeltarixStrokerArm) return true; else return false; }
         }
 
@@ -223,7 +222,7 @@ namespace StrokerSpace
                     strokerDevice.strokerDeviceType = (int)StrokerDeviceType.EnhancedARM;
                     strokerDevice.device = driver;
                     return strokerDevice;
-                // Any id not listed leaves the facade with no handler.
+                // Any id not listed has no handler of its own.
                 default:
                     break;
             }

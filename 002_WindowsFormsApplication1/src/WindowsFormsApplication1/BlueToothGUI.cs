@@ -269,7 +269,7 @@ namespace WindowsFormsApplication1
                 sw.Stop();
                 if (BTComm.SetLaser(false) == true)
                 {
-                    sw.Start();
+                    sw.Restart();
                     while (sw.ElapsedMilliseconds < 500)
                         ;
                     sw.Stop();

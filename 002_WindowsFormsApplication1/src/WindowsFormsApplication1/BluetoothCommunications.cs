@@ -104,8 +104,10 @@ namespace WindowsFormsApplication1 {
         }
 
         public void DisconnectDevice() {
-            if (connected)
+            if (connected) {
                 bluePort.DisconnectDevice();
+                connected = false;
+            }
         }
         
         public bool ConnectDevice(string port)
