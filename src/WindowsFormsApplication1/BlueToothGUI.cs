@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using CyviTo;
+using PassFailLEDSpace;
 using ModelConfigurationFormatSpace;
 
 namespace WindowsFormsApplication1
@@ -16,7 +16,7 @@ namespace WindowsFormsApplication1
         /// Starts at OFF to match the Off radio button the designer checks. No LED command is sent
         /// until another state is picked.
         /// </summary>
-        private WeldeZo.PassFailLEDStates lastState;
+        private PassFailLED.PassFailLEDStates lastState;
         private string btAppVersion = "1.0.0.0";
         private bool laserModulationOn = false;
         private bool laserModulationLinkToIntegrationOn = false;
@@ -28,7 +28,7 @@ namespace WindowsFormsApplication1
             InitializeComponent();
             // Appends the tool version to the title set in the designer.
             this.Text += " " + btAppVersion;
-            lastState = WeldeZo.PassFailLEDStates.OFF;
+            lastState = PassFailLED.PassFailLEDStates.OFF;
             // Created once here and shared by every handler for the life of the form.
             BTComm = new BluetoothCommunications();
             ports = BTComm.AvailableComports();
@@ -122,13 +122,13 @@ namespace WindowsFormsApplication1
 
         private void radioButtonPassFailLED_CheckedChanged(object sender, EventArgs e)
         {
-            WeldeZo.PassFailLEDStates state = WeldeZo.PassFailLEDStates.OFF;
+            PassFailLED.PassFailLEDStates state = PassFailLED.PassFailLEDStates.OFF;
             if (radioButtonPassFailLEDOff.Checked)
-                state = WeldeZo.PassFailLEDStates.OFF;
+                state = PassFailLED.PassFailLEDStates.OFF;
             if (radioButtonPassFailLEDPass.Checked)
-                state = WeldeZo.PassFailLEDStates.PASS;
+                state = PassFailLED.PassFailLEDStates.PASS;
             if (radioButtonPassFailLEDFail.Checked)
-                state = WeldeZo.PassFailLEDStates.FAIL;
+                state = PassFailLED.PassFailLEDStates.FAIL;
             // Each selection change raises this event for more than one radio button; comparing
             // with lastState sends one command per real change. lastState is updated before the
             // command is sent, so a failed set is not repeated by a later event for the same

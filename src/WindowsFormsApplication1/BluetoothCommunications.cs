@@ -1,5 +1,5 @@
 using System;
-using CyviTo;
+using PassFailLEDSpace;
 using CRCSpace;
 using MySerialPortSpace;
 using System.Diagnostics;
@@ -582,7 +582,7 @@ namespace WindowsFormsApplication1 {
         /// </summary>
         /// <param name="st">PassFailLEDStates</param>
         /// <returns>True for success</returns>
-        public bool SetPassFailLED(WeldeZo.PassFailLEDStates st) {
+        public bool SetPassFailLED(PassFailLED.PassFailLEDStates st) {
             return SetCommand(StrokerCommand.PassFailLED, (byte)st);
         }
 

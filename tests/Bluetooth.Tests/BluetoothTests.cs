@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using CyviTo;
+using PassFailLEDSpace;
 using ModelConfigurationFormatSpace;
 using WindowsFormsApplication1;
 using Xunit;
@@ -71,7 +71,7 @@ namespace Bluetooth.Tests
         {
             Assert.True(bt.ReadFPGARevision(out string fpga));
             Assert.Equal("FPGA-01", fpga);
-            foreach (var st in new[] { WeldeZo.PassFailLEDStates.PASS, WeldeZo.PassFailLEDStates.FAIL, WeldeZo.PassFailLEDStates.OFF })
+            foreach (var st in new[] { PassFailLED.PassFailLEDStates.PASS, PassFailLED.PassFailLEDStates.FAIL, PassFailLED.PassFailLEDStates.OFF })
                 Assert.True(bt.SetPassFailLED(st));
             byte[] report = new byte[3];
             Assert.True(bt.Ping(3, ref report));
