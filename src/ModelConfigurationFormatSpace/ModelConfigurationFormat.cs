@@ -133,7 +133,7 @@ namespace ModelConfigurationFormatSpace
                 config[(int)FeatureIndex.Laser] = 0;
 
             // Page 0 is written as revision 1, and ParsePacket only reports revision 1 for it.
-            config[(int)FeatureIndex.Revision] = (byte)1;
+            config[(int)FeatureIndex.Revision] = 1;
 
             return config;
         }
@@ -232,7 +232,7 @@ namespace ModelConfigurationFormatSpace
                 config[i++] = (byte)calby[j];
             }
 
-            config[(int)FeatureIndex.Revision] = (byte)1;
+            config[(int)FeatureIndex.Revision] = 1;
             return config;
         }
 
@@ -285,7 +285,7 @@ namespace ModelConfigurationFormatSpace
             System.Diagnostics.Debug.WriteLine(LinearityCoefficient0.ToString());
             // Page 2 is marked revision 2; ParsePacket returns any non-zero revision for this
             // page.
-            config[(int)FeatureIndex.Revision] = (byte)2;
+            config[(int)FeatureIndex.Revision] = 2;
 
             return config;
         }
@@ -302,7 +302,7 @@ namespace ModelConfigurationFormatSpace
             {
                 config[i++] = (byte)userString[j];
             }
-            config[(int)FeatureIndex.Revision] = (byte)1;
+            config[(int)FeatureIndex.Revision] = 1;
             return config;
         }
 
@@ -330,7 +330,7 @@ namespace ModelConfigurationFormatSpace
             updateConfigInt16(config, badPixel14, (int)FeatureIndex.BadPixel14);
             updateConfigInt16(config, badPixel15, (int)FeatureIndex.BadPixel15);
 
-            config[(int)FeatureIndex.Revision] = (byte)1;
+            config[(int)FeatureIndex.Revision] = 1;
             return config;
         }
 
@@ -358,8 +358,8 @@ namespace ModelConfigurationFormatSpace
                 laser = BitConverter.ToBoolean(config, (int)FeatureIndex.Laser);
                 excitationInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.Excitation);
                 slitSizeInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.SlitSize);
-                if (config[(int)FeatureIndex.Revision] == (byte)1)
-                    return (byte)1;
+                if (config[(int)FeatureIndex.Revision] == 1)
+                    return 1;
                 return 0;
             }
             if (page == 1)
@@ -381,8 +381,8 @@ namespace ModelConfigurationFormatSpace
                 calibrationDateString = Encoding.Default.GetString(config, (int)FeatureIndex.CalDate, (int)FeatureIndex.CalBy - (int)FeatureIndex.CalDate).Trim(new char[' ']);
                 // Reads 3 bytes (60-62), the room before the revision byte.
                 calibratedByString = Encoding.Default.GetString(config, (int)FeatureIndex.CalBy, (int)FeatureIndex.Revision - (int)FeatureIndex.CalBy).Trim(new char[' ']);
-                if (config[(int)FeatureIndex.Revision] == (byte)1)
-                    return (byte)1;
+                if (config[(int)FeatureIndex.Revision] == 1)
+                    return 1;
                 return 0;
             }
             if (page == 2)
@@ -408,7 +408,7 @@ namespace ModelConfigurationFormatSpace
                 linCoef2floatPublic = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef2);
                 linCoef3floatPublic = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef3);
                 linCoef4floatPublic = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef4);
-                if (config[(int)FeatureIndex.Revision] != (byte)0)
+                if (config[(int)FeatureIndex.Revision] != 0)
                     return config[(int)FeatureIndex.Revision];
                 return 0;
             }
@@ -416,8 +416,8 @@ namespace ModelConfigurationFormatSpace
             if (page == 4)
             {
                 userString = Encoding.Default.GetString(config, (int)FeatureIndex.UserString, (int)FeatureIndex.Revision - (int)FeatureIndex.UserString);
-                if (config[(int)FeatureIndex.Revision] == (byte)1)
-                    return (byte)1;
+                if (config[(int)FeatureIndex.Revision] == 1)
+                    return 1;
                 return 0;
             }
 
@@ -439,8 +439,8 @@ namespace ModelConfigurationFormatSpace
                 badPixel14Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel14);
                 badPixel15Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel15);
 
-                if (config[(int)FeatureIndex.Revision] == (byte)1)
-                    return (byte)1;
+                if (config[(int)FeatureIndex.Revision] == 1)
+                    return 1;
                 return 0;
             }
             return 0;

@@ -428,7 +428,7 @@ namespace ModelConfigurationSpace
                 Int16 badPixel14 = Convert.ToInt16(textBoxBadPixel14.Text);
                 Int16 badPixel15 = Convert.ToInt16(textBoxBadPixel15.Text);
 
-                if (stroker.SetModelInformation((byte) 5,
+                if (stroker.SetModelInformation(5,
                     modelConfigurationFormat.BuildPacketPage5(
                     badPixel1,
                     badPixel2,
@@ -560,7 +560,7 @@ namespace ModelConfigurationSpace
             // the object.
             byte[] configuration = new byte[64];
             ModelConfigurationFormat modelConfigurationFormat = new ModelConfigurationFormat();
-            if (stroker.GetModelInformation((byte) 0, ref configuration))
+            if (stroker.GetModelInformation(0, ref configuration))
             {
                 // A zero return means the page has not been programmed, and the boxes for that
                 // page keep what they held. Each page is checked and reported on its own, so the
@@ -600,7 +600,7 @@ namespace ModelConfigurationSpace
                 }
             }
 
-            if (stroker.GetModelInformation((byte)1, ref configuration))
+            if (stroker.GetModelInformation(1, ref configuration))
             {
                 byte valid = modelConfigurationFormat.ParsePacket(configuration, 1);
                 if (valid == 0)
@@ -629,7 +629,7 @@ namespace ModelConfigurationSpace
                 }
             }
 
-            if (stroker.GetModelInformation((byte)2, ref configuration))
+            if (stroker.GetModelInformation(2, ref configuration))
             {
                 byte valid = modelConfigurationFormat.ParsePacket(configuration, 2);
                 if (valid == 0)
@@ -660,7 +660,7 @@ namespace ModelConfigurationSpace
                 }
             }
             
-            if (stroker.GetModelInformation((byte)4, ref configuration))
+            if (stroker.GetModelInformation(4, ref configuration))
             {
                 byte valid = modelConfigurationFormat.ParsePacket(configuration, 4);
                 if (valid == 0)
@@ -673,9 +673,9 @@ namespace ModelConfigurationSpace
                 }
             }
 
-            if (stroker.GetModelInformation((byte)5, ref configuration))
+            if (stroker.GetModelInformation(5, ref configuration))
             {
-                byte valid = modelConfigurationFormat.ParsePacket(configuration, (byte) 5);
+                byte valid = modelConfigurationFormat.ParsePacket(configuration, 5);
                 if (valid == 0)
                 {
                     UpdateTrace("Model information has not been programmed.");

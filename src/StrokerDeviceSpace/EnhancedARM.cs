@@ -619,7 +619,7 @@ namespace StrokerDeviceSpace
             c[c.Length - 1] = Crc.CalculateCRC(c, c.Length - 1);
             // Sent with wValue 1 and wIndex 2 in the driver's argument order; the device expects
             // both.
-            return myDevice.SetCommand((byte)Commands.VR_WRITE_SERIAL_NUMBER, c, (ushort)1, (ushort)2);
+            return myDevice.SetCommand((byte)Commands.VR_WRITE_SERIAL_NUMBER, c, 1, 2);
         }
 
         public override bool GetFPGAConfigurationRegister(ref short value)
@@ -656,7 +656,7 @@ namespace StrokerDeviceSpace
             config = new byte[64];
 
             // Sub command 1 with the page number as the second argument.
-            return device.GetCommand((byte)Commands.VR_TIERED_COMMAND, ref config, (ushort)1, (ushort)page);
+            return device.GetCommand((byte)Commands.VR_TIERED_COMMAND, ref config, 1, page);
         }
 
         public override bool EnterDFUMode()
@@ -670,7 +670,7 @@ namespace StrokerDeviceSpace
         {
             // Sub command 14; the caller's buffer sets how many bytes are read, and it must not be
             // null.
-            return device.GetCommand((byte)Commands.VR_TIERED_COMMAND, ref errors, (ushort)14, (ushort)0);
+            return device.GetCommand((byte)Commands.VR_TIERED_COMMAND, ref errors, 14, 0);
         }
 
         public override bool ClearErrorReport()
@@ -701,7 +701,7 @@ namespace StrokerDeviceSpace
         {
             // Sub command 2 writes one page; the trailing 0 is passed as an extra byte argument to
             // the driver.
-            return device.SetCommand(VR_TIERED_COMMAND, config, (ushort)2, (ushort)page, (byte)0);
+            return device.SetCommand(VR_TIERED_COMMAND, config, 2, page, 0);
         }
 
         public override bool LaserPowerGetSetpoint(ref short setpoint)

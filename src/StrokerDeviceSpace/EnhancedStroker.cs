@@ -279,7 +279,7 @@ namespace StrokerDeviceSpace
         public override bool GetModelInformation(byte page, ref byte[] config)
         {
             config = new byte[64];
-            return device.GetCommand(0xff, ref config, (ushort)1, (ushort)page);
+            return device.GetCommand(0xff, ref config, 1, page);
         }
 
         /// <summary>

@@ -275,7 +275,7 @@ namespace StrokerDeviceSpace
         public bool CCDSetSetpoint(ushort setpoint)
         {
             byte[] data=new byte[1];
-            return device.SetCommand(VR_SET_CCD_TEMP_SETPOINT, data, (ushort)setpoint, (ushort)0);
+            return device.SetCommand(VR_SET_CCD_TEMP_SETPOINT, data, setpoint, 0);
         }
 
         public bool SetNumberOfFrames(ushort cnt)
@@ -407,7 +407,7 @@ namespace StrokerDeviceSpace
         /// </summary>
         public bool EEPROMWrite(byte[] buf, ushort value, ushort index)
         {
-            return device.SetCommand(VR_EEPROM, buf, value, index, (byte)0);
+            return device.SetCommand(VR_EEPROM, buf, value, index, 0);
         }
 
         /********Poll Data********/
@@ -501,7 +501,7 @@ namespace StrokerDeviceSpace
         public bool GetIntegrationTime(ref short time)
         {
             byte[] buf = new byte[6];
-            if (device.GetCommand(VR_GET_INTEGRATION_TIME, ref buf, (ushort)0, (ushort)0))
+            if (device.GetCommand(VR_GET_INTEGRATION_TIME, ref buf, 0, 0))
             {
                 time = (short)(buf[0] + (buf[1] << 8));
                 return true;
@@ -549,7 +549,7 @@ namespace StrokerDeviceSpace
             // result.
             if (device != null)
             {
-                if (!device.SetCommand(VR_XSVF_COMMAND, (byte[])cmd, (ushort)cmd[0], (ushort)0))
+                if (!device.SetCommand(VR_XSVF_COMMAND, cmd, cmd[0], 0))
                 {
                     // A failed send is tolerated for commands longer than 100 bytes: the method
                     // waits 10 ms and goes on to the read. Shorter commands fail immediately.
@@ -620,7 +620,7 @@ namespace StrokerDeviceSpace
         public bool CCDGetSetpoint(ref short setpoint)
         {
             byte[] buf = new byte[2];
-            if (device.GetCommand(VR_GET_CCD_TEMP_SETPOINT, ref buf, (ushort)0, (ushort)0))
+            if (device.GetCommand(VR_GET_CCD_TEMP_SETPOINT, ref buf, 0, 0))
             {
                 setpoint = (short)(buf[0] + (buf[1] << 8));
                 return true;
@@ -639,7 +639,7 @@ namespace StrokerDeviceSpace
             bool ret;
 
             ret = device.GetCommand(VR_GET_ACTUAL_INTEGRATION_TIME, ref buf);
-            time = (int)buf[0] + (int)(buf[1] << 8) + (int)(buf[2] << 16);
+            time = buf[0] + (buf[1] << 8) + (buf[2] << 16);
             return ret;
         }
 
@@ -785,7 +785,7 @@ namespace StrokerDeviceSpace
         public bool LaserPowerGetSetpoint1(ref short setpoint)
         {
             byte[] buf = new byte[2];
-            if (device.GetCommand(VR_GET_CCD_TEMP_SETPOINT, ref buf, (ushort)0, (ushort)1))
+            if (device.GetCommand(VR_GET_CCD_TEMP_SETPOINT, ref buf, 0, 1))
             {
                 setpoint = (short)(buf[0] + (buf[1] << 8));
                 return true;
@@ -805,7 +805,7 @@ namespace StrokerDeviceSpace
         public bool LaserPowerSetSetpoint1(ushort setpoint)
         {
             byte[] data = new byte[1];
-            return device.SetCommand(VR_SET_CCD_TEMP_SETPOINT, data, (ushort)setpoint, (ushort)1);
+            return device.SetCommand(VR_SET_CCD_TEMP_SETPOINT, data, setpoint, 1);
         }
     }
 

@@ -253,7 +253,7 @@ namespace StrokerDriverSpace
                 dataBuffer[0] = 1;
 
             // The flag is sent twice, as the setup Value and as the data byte.
-            UsbSetupPacket p = new UsbSetupPacket(ToDevice, cmd, (short)dataBuffer[0], 0, 1);
+            UsbSetupPacket p = new UsbSetupPacket(ToDevice, cmd, dataBuffer[0], 0, 1);
             int i;
             return myDevice.ControlTransfer(ref p, dataBuffer, len, out i);
         }

@@ -584,7 +584,7 @@ namespace WindowsFormsApplication1
                 // The device reports the CCD temperature in tenths of a degree. Converting to
                 // float before dividing keeps the fraction, so 253 becomes 25.3 °C, where integer
                 // division would give 25.
-                float t = (float) temp;
+                float t = temp;
                 UpdateTrace("CCD temperature = " + (t / 10) + " °C");
             }
             else

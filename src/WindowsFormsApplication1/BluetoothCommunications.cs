@@ -212,7 +212,7 @@ namespace WindowsFormsApplication1 {
                         data[i] = raw[i + CMDIndex + 1];
                     // The CRC is read but not checked. Only the closing '>' is validated.
                     byte crc = raw[i + CMDIndex + 1];
-                    if (raw[i + CMDIndex + 2] == ((int)'>')) // Verify that the raw response ended with a > - the bytes returned looked as expected
+                    if (raw[i + CMDIndex + 2] == '>') // Verify that the raw response ended with a > - the bytes returned looked as expected
                         return true;
                 }
             }
@@ -355,9 +355,9 @@ namespace WindowsFormsApplication1 {
             set_command[2] = (byte)((byte)cmd + 0x80);  // Command code and it is set to write
 
             if (on)
-                set_command[3] = (byte)0x1;
+                set_command[3] = 0x1;
             else
-                set_command[3] = (byte)0x0;
+                set_command[3] = 0x0;
 
             return SetCommand(set_command, ref response);
         }
@@ -518,7 +518,7 @@ namespace WindowsFormsApplication1 {
         }
 
         public bool SetCCDOffset(UInt16 offset) {
-            return SetCommand(StrokerCommand.CCDSignalOffset, (UInt32)offset);
+            return SetCommand(StrokerCommand.CCDSignalOffset, offset);
         }
 
         public bool GetCCDSignalGain(ref UInt16 gain) {
@@ -527,7 +527,7 @@ namespace WindowsFormsApplication1 {
         }
 
         public bool SetCCDSignalGain(UInt16 gain) {
-            return SetCommand(StrokerCommand.CCDSignalGain, (UInt32)gain);
+            return SetCommand(StrokerCommand.CCDSignalGain, gain);
         }
 
         /// <summary>
@@ -713,7 +713,7 @@ namespace WindowsFormsApplication1 {
         /// <param name="point">Temperature in Celsius * 100</param>
         /// <returns>True if the set was a success</returns>
         public bool SetCCDTemperatureSetpoint(UInt16 point) {
-            return SetCommand(StrokerCommand.CCDTemperatureSetpoint, (UInt32)point);
+            return SetCommand(StrokerCommand.CCDTemperatureSetpoint, point);
         }
 
         public bool GetCCDTemperatureSetpoint(ref UInt16 point) {
@@ -725,7 +725,7 @@ namespace WindowsFormsApplication1 {
         /// </summary>
         public bool ClearAcquireButtonPressed() {
             // This is sent as a 3-byte payload with value 1.
-            return SetCommand(StrokerCommand.ClearAcquireButtonPressed, (UInt32)1);
+            return SetCommand(StrokerCommand.ClearAcquireButtonPressed, 1);
         }
 
         public bool GetModelInformation(ref byte[] info) {

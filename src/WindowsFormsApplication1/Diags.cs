@@ -17,9 +17,9 @@ namespace WindowsFormsApplication1
         {
             result = "";
             // Requires len >= 2 and len <= image.Length.
-            if (image[0] == (byte)0xaa && image[1] == (byte)0xbb) /* Check for header */
+            if (image[0] == 0xaa && image[1] == 0xbb) /* Check for header */
             {
-                if (image[len - 2] == (byte)0xee && image[len - 1] == (byte)0xff)  /* Check for footer */
+                if (image[len - 2] == 0xee && image[len - 1] == 0xff)  /* Check for footer */
                 {
                     int errors = 0;
                     int i = 0;
