@@ -110,12 +110,11 @@ namespace ModelConfigurationFormatSpace
 
             byte[] excitationPacket = new byte[2];
             excitationPacket = BitConverter.GetBytes(excitation);
-            // Offsets 39 and 41 match FeatureIndex.Excitation and FeatureIndex.SlitSize.
-            excitationPacket.CopyTo(config, 39);
+            excitationPacket.CopyTo(config, (int)FeatureIndex.Excitation);
 
             byte[] slitSizePacket = new byte[2];
             slitSizePacket = BitConverter.GetBytes(slitSize);
-            slitSizePacket.CopyTo(config, 41);
+            slitSizePacket.CopyTo(config, (int)FeatureIndex.SlitSize);
             
             if (cool)
                 config[(int)FeatureIndex.Cooling] = 0x01;

@@ -531,8 +531,8 @@ namespace StrokerDeviceSpace
 
         public override bool ClearAcquireButtonPressed() 
         {
-            // 0xAC is the VR_CLEAR_ACQUIRE_BUTTON_PRESSED code, sent without a payload.
-            return device.SetCommand(0xAC);
+            // Sent without a payload.
+            return device.SetCommand((byte)Commands.VR_CLEAR_ACQUIRE_BUTTON_PRESSED);
         }
         #endregion
        

@@ -642,7 +642,7 @@ namespace StrokerDeviceSpace
             byte[] lengthBuf = new byte[2];
 
             // Tiered sub command 3 returns the line length as two little endian bytes.
-            bool res = device.GetCommand((byte)Commands.VR_TIERED_COMMAND, (ushort)3, ref lengthBuf);
+            bool res = device.GetCommand((byte)Commands.VR_TIERED_COMMAND, (ushort)SecondTierCommands.SC_GET_LINE_LENGTH, ref lengthBuf);
             // Little endian rebuild: bytes {0x00, 0x08} give 2048. Values over 32767 become
             // negative in a short.
             if (res) lineLength = (short)(lengthBuf[1] * 256 + lengthBuf[0]);
@@ -656,7 +656,7 @@ namespace StrokerDeviceSpace
             config = new byte[64];
 
             // Sub command 1 with the page number as the second argument.
-            return device.GetCommand((byte)Commands.VR_TIERED_COMMAND, ref config, 1, page);
+            return device.GetCommand((byte)Commands.VR_TIERED_COMMAND, ref config, (ushort)SecondTierCommands.SC_GET_MODEL_CONFIG, page);
         }
 
         public override bool EnterDFUMode()
@@ -670,13 +670,13 @@ namespace StrokerDeviceSpace
         {
             // Sub command 14; the caller's buffer sets how many bytes are read, and it must not be
             // null.
-            return device.GetCommand((byte)Commands.VR_TIERED_COMMAND, ref errors, 14, 0);
+            return device.GetCommand((byte)Commands.VR_TIERED_COMMAND, ref errors, (ushort)SecondTierCommands.SC_GET_ERROR_CODES, 0);
         }
 
         public override bool ClearErrorReport()
         {
             // Sub command 13 clears the error report that sub command 14 reads.
-            return device.SetCommand((byte)Commands.VR_TIERED_COMMAND, (byte)13);
+            return device.SetCommand((byte)Commands.VR_TIERED_COMMAND, (byte)SecondTierCommands.SC_CLEAR_ERROR_CODES);
         }
 
         public override string GetCommandDescription(byte cmd)
@@ -701,14 +701,14 @@ namespace StrokerDeviceSpace
         {
             // Sub command 2 writes one page; the trailing 0 is passed as an extra byte argument to
             // the driver.
-            return device.SetCommand(VR_TIERED_COMMAND, config, 2, page, 0);
+            return device.SetCommand(VR_TIERED_COMMAND, config, (ushort)SecondTierCommands.SC_SET_MODEL_CONFIG, page, 0);
         }
 
         public override bool LaserPowerGetSetpoint(ref short setpoint)
         {
             byte[] powerBuf = new byte[2];
             // Sub command 16 returns the power setpoint as two little endian bytes.
-            bool res = device.GetCommand(VR_TIERED_COMMAND, (ushort)16, ref powerBuf);
+            bool res = device.GetCommand(VR_TIERED_COMMAND, (ushort)SecondTierCommands.SC_GET_EXTERNAL_LASER_POWER, ref powerBuf);
             // For example, bytes {0xE8, 0x03} give 1000.
             if (res) setpoint = (short)(powerBuf[1] * 256 + powerBuf[0]);
 
@@ -721,7 +721,7 @@ namespace StrokerDeviceSpace
             // the payload.
             byte[] buffer = new byte[1];
 
-            return device.SetCommand(VR_TIERED_COMMAND, buffer, (ushort)15, setpoint);
+            return device.SetCommand(VR_TIERED_COMMAND, buffer, (ushort)SecondTierCommands.SC_SET_EXTERNAL_LASER_POWER, setpoint);
         }
     }
 }

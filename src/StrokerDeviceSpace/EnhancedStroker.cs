@@ -158,7 +158,6 @@ namespace StrokerDeviceSpace
         public override byte VR_LINK_LASER_MOD_TO_INTEGRATION_TIME { get { return 0xdd; }}
         /// <summary>
         /// Tiered command 0xff groups sub-requests selected by the value and index words.
-        /// GetSensorLineLength and GetModelInformation both pass 0xff as a literal.
         /// </summary>
         public override byte VR_TIERED_COMMAND { get { return 0xff; } }
 
@@ -266,7 +265,7 @@ namespace StrokerDeviceSpace
         public override bool GetSensorLineLength(ref short lineLength)
         {
             byte[] buffer = new byte[2];
-            bool success = device.GetCommand(0xff, 0x0003, ref buffer);
+            bool success = device.GetCommand((byte)Commands.VR_TIERED_COMMAND, (ushort)SecondTierCommands.SC_GET_LINE_LENGTH, ref buffer);
             if (success)
                 lineLength = (short)(buffer[1] * 256 + buffer[0]); 
             return success;
@@ -279,7 +278,7 @@ namespace StrokerDeviceSpace
         public override bool GetModelInformation(byte page, ref byte[] config)
         {
             config = new byte[64];
-            return device.GetCommand(0xff, ref config, 1, page);
+            return device.GetCommand((byte)Commands.VR_TIERED_COMMAND, ref config, (ushort)SecondTierCommands.SC_GET_MODEL_CONFIG, page);
         }
 
         /// <summary>

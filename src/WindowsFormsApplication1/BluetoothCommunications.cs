@@ -330,7 +330,7 @@ namespace WindowsFormsApplication1 {
             set_command[0] = 0;                         // Payload length upper byte (always 0)
             set_command[1] = 1;                         // Payload length lower byte (0x1 always because there is only a command)
             // Adding 0x80 sets the write bit. This assumes command codes stay below 0x80.
-            set_command[2] = (byte)((byte)cmd + 0x80);  // Command code and it is set to write
+            set_command[2] = (byte)((byte)cmd + (byte)StrokerCommand.Write);  // Command code and it is set to write
 
             return SetCommand(set_command, ref response);
         }
@@ -340,7 +340,7 @@ namespace WindowsFormsApplication1 {
 
             set_command[0] = 0;                         // Payload length upper byte (always 0)
             set_command[1] = 2;                         // Payload length lower byte (2)
-            set_command[2] = (byte)((byte)cmd + 0x80);  // Command code and it is set to write
+            set_command[2] = (byte)((byte)cmd + (byte)StrokerCommand.Write);  // Command code and it is set to write
             set_command[3] = payload;
 
             return SetCommand(set_command, ref response);
@@ -352,7 +352,7 @@ namespace WindowsFormsApplication1 {
 
             set_command[0] = 0;                         // Payload length upper byte (always 0)
             set_command[1] = 2;                         // Payload length lower byte (2)
-            set_command[2] = (byte)((byte)cmd + 0x80);  // Command code and it is set to write
+            set_command[2] = (byte)((byte)cmd + (byte)StrokerCommand.Write);  // Command code and it is set to write
 
             if (on)
                 set_command[3] = 0x1;
@@ -368,7 +368,7 @@ namespace WindowsFormsApplication1 {
 
             set_command[0] = 0;                         // Payload length upper byte (always 0)
             set_command[1] = 4;                         // Payload length lower byte (4)
-            set_command[2] = (byte)((byte)cmd + 0x80);  // Command code and it is set to write
+            set_command[2] = (byte)((byte)cmd + (byte)StrokerCommand.Write);  // Command code and it is set to write
 
             set_command[3] = (byte)(d & 0xFF);          // Payload byte 0
             set_command[4] = (byte)(d >> 8);            // Payload byte 1
@@ -387,7 +387,7 @@ namespace WindowsFormsApplication1 {
             // The length is 6, meaning the command plus 5 payload bytes, so values are limited to
             // 40 bits.
             set_command[1] = 6;                         // Payload length lower byte (6)
-            set_command[2] = (byte)((byte)cmd + 0x80);  // Command code and it is set to write
+            set_command[2] = (byte)((byte)cmd + (byte)StrokerCommand.Write);  // Command code and it is set to write
 
             for (int i = 0; i < 5; i++)
                 set_command[i + 3] = hold[i];
@@ -407,10 +407,10 @@ namespace WindowsFormsApplication1 {
 
             if (bluePort.SendData(set_command)) {
                 if (bluePort.WaitForResponse(out response)) {               // General response...
-                    // Index 3 is the command byte of the reply. OR with 0x80 so that a reply
+                    // The write bit is OR'd onto the command byte of the reply, so that a reply
                     // echoing the plain read code still matches the write code.
-                    byte expectedResponse = (byte)(response[3] | 0x80);
-                    if (expectedResponse == set_command[3]) {
+                    byte expectedResponse = (byte)(response[CMDIndex] | (byte)StrokerCommand.Write);
+                    if (expectedResponse == set_command[CMDIndex]) {
                         // response is both source and destination. The payload copies forward over
                         // the header in place.
                         if (ParseResponse(ref response, ref response))      // Additional checking
