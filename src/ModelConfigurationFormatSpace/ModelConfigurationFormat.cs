@@ -104,16 +104,13 @@ namespace ModelConfigurationFormatSpace
             for (int j = 0; j < serial.Length; j++)
                 config[i++] = (byte)serial[j];
 
-            byte[] baudRatePacket = new byte[4];
-            baudRatePacket = BitConverter.GetBytes(baudrate);
+            byte[] baudRatePacket = BitConverter.GetBytes(baudrate);
             baudRatePacket.CopyTo(config, (int)FeatureIndex.BaudRate);
 
-            byte[] excitationPacket = new byte[2];
-            excitationPacket = BitConverter.GetBytes(excitation);
+            byte[] excitationPacket = BitConverter.GetBytes(excitation);
             excitationPacket.CopyTo(config, (int)FeatureIndex.Excitation);
 
-            byte[] slitSizePacket = new byte[2];
-            slitSizePacket = BitConverter.GetBytes(slitSize);
+            byte[] slitSizePacket = BitConverter.GetBytes(slitSize);
             slitSizePacket.CopyTo(config, (int)FeatureIndex.SlitSize);
             
             if (cool)
@@ -148,8 +145,7 @@ namespace ModelConfigurationFormatSpace
         /// </summary>
         public static void updateConfigFloat(byte[] config, float argument, int index)
         {
-            byte[] local = new byte[4];
-            local = BitConverter.GetBytes(argument);
+            byte[] local = BitConverter.GetBytes(argument);
             for(int i = 0; i < local.Length; i++)
             {
                 config[index++] = local[i];
@@ -161,10 +157,7 @@ namespace ModelConfigurationFormatSpace
         /// </summary>
         public static void updateConfigInt16(byte[] config, int argument, int index)
         {
-            byte[] local = new byte[2];
-            Int16 temp = (Int16)argument;
-
-            local = BitConverter.GetBytes(temp);
+            byte[] local = BitConverter.GetBytes((Int16)argument);
             for (int i = 0; i < local.Length; i++)
             {
                 config[index++] = local[i];
@@ -176,10 +169,7 @@ namespace ModelConfigurationFormatSpace
         /// </summary>
         public static void updateConfigUInt16(byte[] config, uint argument, int index)
         {
-            byte[] local = new byte[2];
-            UInt16 temp = (UInt16)argument;
-
-            local = BitConverter.GetBytes(temp);
+            byte[] local = BitConverter.GetBytes((UInt16)argument);
             for (int i = 0; i < local.Length; i++)
             {
                 config[index++] = local[i];
@@ -195,7 +185,6 @@ namespace ModelConfigurationFormatSpace
                                              int r298, int rbeta, string caldate, string calby)
         {
             byte[] config = new byte[64];
-            byte[] localBuffer = new byte[4];
 
             updateConfigFloat(config, cal0, (int)FeatureIndex.CalCoef0);
             updateConfigFloat(config, cal1, (int)FeatureIndex.CalCoef1);
@@ -251,7 +240,6 @@ namespace ModelConfigurationFormatSpace
                                         float LinearityCoefficient4)
         {
             byte[] config = new byte[64];
-            byte[] localBuffer = new byte[4];
             int index = 0;
 
             for (int i = 0; i < detector.Length; i++)

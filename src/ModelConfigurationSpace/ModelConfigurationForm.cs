@@ -31,11 +31,9 @@ namespace ModelConfigurationSpace
             // This runs while stroker is still null, so every device button starts disabled
             // whatever the argument.
             UpdateButtons(false);
-            object sender = null;
-            EventArgs e = null;
             // The attach handler is called directly to try a connection at start-up. It reads
             // neither sender nor e, so nulls are enough.
-            DeviceAttached(sender, e);
+            DeviceAttached(null, null);
         }
 
         /// <summary>

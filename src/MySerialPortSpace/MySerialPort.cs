@@ -23,8 +23,7 @@ namespace MySerialPortSpace {
         }
 
         public string[] GetAvailableComports() {
-            string[] availableComports = SerialPort.GetPortNames();
-            return availableComports;
+            return SerialPort.GetPortNames();
         }
 
         public bool ConnectDevice(string s) {

@@ -470,11 +470,8 @@ namespace StrokerDeviceSpace
 
             if (device.GetCommand(VR_GET_FPGA_REV, ref buf, count))
             {
-                StringBuilder sb = new StringBuilder();
                 System.Text.ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
-                string tmp = encoding.GetString(buf);
-                sb.AppendFormat("{0}", tmp);
-                rev = sb.ToString();
+                rev = encoding.GetString(buf);
                 return true;
             }
             return false;

@@ -81,15 +81,13 @@ namespace StrokerDriverSpace
         {
             // Handlers receive null EventArgs. Both handlers must be set by ConnectDevice before
             // any notification arrives, or this throws.
-            System.EventArgs empty = null;
-
             if (e.EventType == EventType.DeviceArrival)
             {
-                _DeviceAttached(sender, empty);
+                _DeviceAttached(sender, null);
             }
             if (e.EventType == EventType.DeviceRemoveComplete)
             {
-                _DeviceRemoved(sender, empty);
+                _DeviceRemoved(sender, null);
             }
         }
 

@@ -301,8 +301,7 @@ namespace WindowsFormsApplication1 {
         }
 
         bool GetCommand(StrokerCommand command, ref byte[] response) {
-            // This buffer is replaced by WaitForResponse, so its size has no effect.
-            byte[] raw = new byte[response.Length + CMDOverhead + 10];
+            byte[] raw;
             if (bluePort.SendData(WrapGetCommand(command))) {
                 if (bluePort.WaitForResponse(out raw)) {
                     if (ParseResponse(ref raw, ref response))
@@ -451,7 +450,6 @@ namespace WindowsFormsApplication1 {
             bool ret_val;
             // Eight bytes are requested, and seven of them are shown as text.
             byte[] response = new byte[8];
-            rev = "";
             ret_val = GetCommand(StrokerCommand.ReadFPGARevision, ref response);
 
             if (ret_val)
