@@ -30,17 +30,17 @@ namespace ModelConfigurationFormatSpace
         public float tecCoef1;
         public float tecCoef2;
 
-        public Int16 tmaxInt16;
-        public Int16 tminInt16;
-        public Int16 excitationInt16Public;
-        public Int16 slitSizeInt16Public;
+        public Int16 tmax;
+        public Int16 tmin;
+        public Int16 excitation;
+        public Int16 slitSize;
 
         public float adcCoef0;
         public float adcCoef1;
         public float adcCoef2;
 
-        public Int16 r298Int16;
-        public Int16 betaInt16;
+        public Int16 r298;
+        public Int16 beta;
         public string calibrationDateString;
         public string calibratedByString;
 
@@ -49,37 +49,37 @@ namespace ModelConfigurationFormatSpace
         public Int16 pixelHeight;
         public UInt16 minIntTime;
         public UInt16 maxIntTime;
-        public Int16 actualHorizontalPixelsInt16Public;
-        public Int16 roiHorizontalStartInt16Public;
-        public Int16 roiHorizontalEndInt16Public;
-        public Int16 roiVerticalRegion1StartInt16Public;
-        public Int16 roiVerticalRegion1EndInt16Public;
-        public Int16 roiVerticalRegion2StartInt16Public;
-        public Int16 roiVerticalRegion2EndInt16Public;
-        public Int16 roiVerticalRegion3StartInt16Public;
-        public Int16 roiVerticalRegion3EndInt16Public;
-        public float linCoef0floatPublic;
-        public float linCoef1floatPublic;
-        public float linCoef2floatPublic;
-        public float linCoef3floatPublic;
-        public float linCoef4floatPublic;
+        public Int16 actualHorizontalPixels;
+        public Int16 roiHorizontalStart;
+        public Int16 roiHorizontalEnd;
+        public Int16 roiVerticalRegion1Start;
+        public Int16 roiVerticalRegion1End;
+        public Int16 roiVerticalRegion2Start;
+        public Int16 roiVerticalRegion2End;
+        public Int16 roiVerticalRegion3Start;
+        public Int16 roiVerticalRegion3End;
+        public float linCoef0;
+        public float linCoef1;
+        public float linCoef2;
+        public float linCoef3;
+        public float linCoef4;
 
         public string userString;
-        public Int16 badPixel1Int16Public;
-        public Int16 badPixel2Int16Public;
-        public Int16 badPixel3Int16Public;
-        public Int16 badPixel4Int16Public;
-        public Int16 badPixel5Int16Public;
-        public Int16 badPixel6Int16Public;
-        public Int16 badPixel7Int16Public;
-        public Int16 badPixel8Int16Public;
-        public Int16 badPixel9Int16Public;
-        public Int16 badPixel10Int16Public;
-        public Int16 badPixel11Int16Public;
-        public Int16 badPixel12Int16Public;
-        public Int16 badPixel13Int16Public;
-        public Int16 badPixel14Int16Public;
-        public Int16 badPixel15Int16Public;
+        public Int16 badPixel1;
+        public Int16 badPixel2;
+        public Int16 badPixel3;
+        public Int16 badPixel4;
+        public Int16 badPixel5;
+        public Int16 badPixel6;
+        public Int16 badPixel7;
+        public Int16 badPixel8;
+        public Int16 badPixel9;
+        public Int16 badPixel10;
+        public Int16 badPixel11;
+        public Int16 badPixel12;
+        public Int16 badPixel13;
+        public Int16 badPixel14;
+        public Int16 badPixel15;
 
         public byte Page
         {
@@ -343,8 +343,8 @@ namespace ModelConfigurationFormatSpace
                 cooling = BitConverter.ToBoolean(config, (int)FeatureIndex.Cooling);
                 battery = BitConverter.ToBoolean(config, (int)FeatureIndex.Battery);
                 laser = BitConverter.ToBoolean(config, (int)FeatureIndex.Laser);
-                excitationInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.Excitation);
-                slitSizeInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.SlitSize);
+                excitation = BitConverter.ToInt16(config, (int)FeatureIndex.Excitation);
+                slitSize = BitConverter.ToInt16(config, (int)FeatureIndex.SlitSize);
                 if (config[(int)FeatureIndex.Revision] == 1)
                     return 1;
                 return 0;
@@ -358,13 +358,13 @@ namespace ModelConfigurationFormatSpace
                 tecCoef0 = BitConverter.ToSingle(config, (int)FeatureIndex.TecCoef0);
                 tecCoef1 = BitConverter.ToSingle(config, (int)FeatureIndex.TecCoef1);
                 tecCoef2 = BitConverter.ToSingle(config, (int)FeatureIndex.TecCoef2);
-                tmaxInt16 = BitConverter.ToInt16(config, (int)FeatureIndex.Tmax);
-                tminInt16 = BitConverter.ToInt16(config, (int)FeatureIndex.Tmin);
+                tmax = BitConverter.ToInt16(config, (int)FeatureIndex.Tmax);
+                tmin = BitConverter.ToInt16(config, (int)FeatureIndex.Tmin);
                 adcCoef0 = BitConverter.ToSingle(config, (int)FeatureIndex.AdcCoef0);
                 adcCoef1 = BitConverter.ToSingle(config, (int)FeatureIndex.AdcCoef1);
                 adcCoef2 = BitConverter.ToSingle(config, (int)FeatureIndex.AdcCoef2);
-                r298Int16 = BitConverter.ToInt16(config, (int)FeatureIndex.R298);
-                betaInt16 = BitConverter.ToInt16(config, (int)FeatureIndex.beta);
+                r298 = BitConverter.ToInt16(config, (int)FeatureIndex.R298);
+                beta = BitConverter.ToInt16(config, (int)FeatureIndex.beta);
                 calibrationDateString = Encoding.Default.GetString(config, (int)FeatureIndex.CalDate, (int)FeatureIndex.CalBy - (int)FeatureIndex.CalDate).Trim(new char[' ']);
                 // Reads 3 bytes (60-62), the room before the revision byte.
                 calibratedByString = Encoding.Default.GetString(config, (int)FeatureIndex.CalBy, (int)FeatureIndex.Revision - (int)FeatureIndex.CalBy).Trim(new char[' ']);
@@ -381,20 +381,20 @@ namespace ModelConfigurationFormatSpace
                 pixelHeight = BitConverter.ToInt16(config, (int)FeatureIndex.PixelHeight);
                 minIntTime = BitConverter.ToUInt16(config, (int)FeatureIndex.MinIntTime);
                 maxIntTime = BitConverter.ToUInt16(config, (int)FeatureIndex.MaxIntTime);
-                actualHorizontalPixelsInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.ActualHoriz);
-                roiHorizontalStartInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.ROIHorizStart);
-                roiHorizontalEndInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.ROIHorizEnd);
-                roiVerticalRegion1StartInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion1Start);
-                roiVerticalRegion1EndInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion1End);
-                roiVerticalRegion2StartInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion2Start);
-                roiVerticalRegion2EndInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion2End);
-                roiVerticalRegion3StartInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion3Start);
-                roiVerticalRegion3EndInt16Public = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion3End);
-                linCoef0floatPublic = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef0);
-                linCoef1floatPublic = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef1);
-                linCoef2floatPublic = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef2);
-                linCoef3floatPublic = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef3);
-                linCoef4floatPublic = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef4);
+                actualHorizontalPixels = BitConverter.ToInt16(config, (int)FeatureIndex.ActualHoriz);
+                roiHorizontalStart = BitConverter.ToInt16(config, (int)FeatureIndex.ROIHorizStart);
+                roiHorizontalEnd = BitConverter.ToInt16(config, (int)FeatureIndex.ROIHorizEnd);
+                roiVerticalRegion1Start = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion1Start);
+                roiVerticalRegion1End = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion1End);
+                roiVerticalRegion2Start = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion2Start);
+                roiVerticalRegion2End = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion2End);
+                roiVerticalRegion3Start = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion3Start);
+                roiVerticalRegion3End = BitConverter.ToInt16(config, (int)FeatureIndex.ROIVertRegion3End);
+                linCoef0 = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef0);
+                linCoef1 = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef1);
+                linCoef2 = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef2);
+                linCoef3 = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef3);
+                linCoef4 = BitConverter.ToSingle(config, (int)FeatureIndex.LinCoef4);
                 if (config[(int)FeatureIndex.Revision] != 0)
                     return config[(int)FeatureIndex.Revision];
                 return 0;
@@ -410,21 +410,21 @@ namespace ModelConfigurationFormatSpace
 
             if (page == 5)
             {
-                badPixel1Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel1);
-                badPixel2Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel2);
-                badPixel3Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel3);
-                badPixel4Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel4);
-                badPixel5Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel5);
-                badPixel6Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel6);
-                badPixel7Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel7);
-                badPixel8Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel8);
-                badPixel9Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel9);
-                badPixel10Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel10);
-                badPixel11Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel11);
-                badPixel12Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel12);
-                badPixel13Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel13);
-                badPixel14Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel14);
-                badPixel15Int16Public = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel15);
+                badPixel1 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel1);
+                badPixel2 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel2);
+                badPixel3 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel3);
+                badPixel4 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel4);
+                badPixel5 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel5);
+                badPixel6 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel6);
+                badPixel7 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel7);
+                badPixel8 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel8);
+                badPixel9 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel9);
+                badPixel10 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel10);
+                badPixel11 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel11);
+                badPixel12 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel12);
+                badPixel13 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel13);
+                badPixel14 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel14);
+                badPixel15 = BitConverter.ToInt16(config, (int)FeatureIndex.BadPixel15);
 
                 if (config[(int)FeatureIndex.Revision] == 1)
                     return 1;

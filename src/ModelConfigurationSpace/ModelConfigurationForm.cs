@@ -243,14 +243,14 @@ namespace ModelConfigurationSpace
                 // These are parsed with ToInt16 even though they are stored in int, so Tmax, Tmin,
                 // R298 and Beta are limited to -32768..32767. "40000" throws, and page 1 is
                 // skipped.
-                int tmaxInt16 =             Convert.ToInt16(textBoxTmax.Text);
-                int tminInt16 =             Convert.ToInt16(textBoxTmin.Text);
+                int tmax =                  Convert.ToInt16(textBoxTmax.Text);
+                int tmin =                  Convert.ToInt16(textBoxTmin.Text);
 
                 float adcCoef0 =    (float) Convert.ToDouble(textBoxAdcCoef0.Text);
                 float adcCoef1 =    (float) Convert.ToDouble(textBoxAdcCoef1.Text);
                 float adcCoef2 =    (float) Convert.ToDouble(textBoxAdcCoef2.Text);
-                int r298Int16 =             Convert.ToInt16(textBoxR298.Text);
-                int betaInt16 =             Convert.ToInt16(textBoxBeta.Text);
+                int r298 =                  Convert.ToInt16(textBoxR298.Text);
+                int beta =                  Convert.ToInt16(textBoxBeta.Text);
                
 
                 if (stroker.SetModelInformation(
@@ -263,13 +263,13 @@ namespace ModelConfigurationSpace
                     tecCoef0,
                     tecCoef1,
                     tecCoef2,
-                    tmaxInt16,
-                    tminInt16,
+                    tmax,
+                    tmin,
                     adcCoef0,
                     adcCoef1,
                     adcCoef2,
-                    r298Int16,
-                    betaInt16,
+                    r298,
+                    beta,
                     textBoxCalDate.Text,
                     textBoxCalBy.Text)))
                     UpdateTrace("Set config page 1 passed.");
@@ -507,30 +507,30 @@ namespace ModelConfigurationSpace
             {
                 // Column 1 of the chosen row holds the cooling text and column 2 the battery text.
                 // The row must have at least three columns, or SubItems throws.
-                int column = 1;
+                int coolingColumn = 1;
                 int battColumn = 2;
                 DialogResult dialogResult = selectModel.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
-                    ListViewItem I = selectModel.GetSelected();
-                    if (I != null)
+                    ListViewItem item = selectModel.GetSelected();
+                    if (item != null)
                     {
                         // A row with an empty model name leaves the form untouched and logs
                         // nothing.
-                        if (I.Text != "")
+                        if (item.Text != "")
                         {
-                            textBoxModelNumber.Text = I.Text;
-                            information = "Selected Model " + I.Text + " from \r\n\t\t\t" + selectModel.GetFileInfo() + "\r\n";
+                            textBoxModelNumber.Text = item.Text;
+                            information = "Selected Model " + item.Text + " from \r\n\t\t\t" + selectModel.GetFileInfo() + "\r\n";
                             // Only the exact, case-sensitive text "Cooling" sets cooling; any
                             // other text clears it.
-                            if (I.SubItems[column].Text == "Cooling")
+                            if (item.SubItems[coolingColumn].Text == "Cooling")
                                 checkBoxCooling.Checked = true;
                             else
                                 checkBoxCooling.Checked = false;
-                            information = information + "\t\t\t" + I.SubItems[column].Text + "\r\n";
+                            information = information + "\t\t\t" + item.SubItems[coolingColumn].Text + "\r\n";
                             // Battery uses the reverse rule: only the exact text "No" clears it,
                             // and any other value, even an empty one, sets it.
-                            if (I.SubItems[battColumn].Text == "No")
+                            if (item.SubItems[battColumn].Text == "No")
                             {
                                 checkBoxBattery.Checked = false;
                                 information = information + "\t\t\tNo battery";
@@ -593,8 +593,8 @@ namespace ModelConfigurationSpace
                     checkBoxCooling.Checked = modelConfigurationFormat.cooling;
                     checkBoxBattery.Checked = modelConfigurationFormat.battery;
                     checkBoxLaser.Checked = modelConfigurationFormat.laser;
-                    textBoxSlitSize.Text =    modelConfigurationFormat.slitSizeInt16Public.ToString();
-                    textBoxExcitation.Text =  modelConfigurationFormat.excitationInt16Public.ToString();
+                    textBoxSlitSize.Text =    modelConfigurationFormat.slitSize.ToString();
+                    textBoxExcitation.Text =  modelConfigurationFormat.excitation.ToString();
                 }
             }
 
@@ -614,13 +614,13 @@ namespace ModelConfigurationSpace
                     textBoxTecCoef0.Text =                      modelConfigurationFormat.tecCoef0.ToString();
                     textBoxTecCoef1.Text =                      modelConfigurationFormat.tecCoef1.ToString();
                     textBoxTecCoef2.Text =                      modelConfigurationFormat.tecCoef2.ToString();
-                    textBoxTmax.Text =                          modelConfigurationFormat.tmaxInt16.ToString();
-                    textBoxTmin.Text =                          modelConfigurationFormat.tminInt16.ToString();
+                    textBoxTmax.Text =                          modelConfigurationFormat.tmax.ToString();
+                    textBoxTmin.Text =                          modelConfigurationFormat.tmin.ToString();
                     textBoxAdcCoef0.Text =                      modelConfigurationFormat.adcCoef0.ToString();
                     textBoxAdcCoef1.Text =                      modelConfigurationFormat.adcCoef1.ToString();
                     textBoxAdcCoef2.Text =                      modelConfigurationFormat.adcCoef2.ToString();
-                    textBoxR298.Text =                          modelConfigurationFormat.r298Int16.ToString();
-                    textBoxBeta.Text =                          modelConfigurationFormat.betaInt16.ToString();
+                    textBoxR298.Text =                          modelConfigurationFormat.r298.ToString();
+                    textBoxBeta.Text =                          modelConfigurationFormat.beta.ToString();
                     UpdateTrace("Calibration on " + modelConfigurationFormat.calibrationDateString + " by " + modelConfigurationFormat.calibratedByString + "  \r\n  ");
                     textBoxCalDate.Text =                       modelConfigurationFormat.calibrationDateString;
                     textBoxCalBy.Text =                         modelConfigurationFormat.calibratedByString;
@@ -641,20 +641,20 @@ namespace ModelConfigurationSpace
                     textBoxPixelHeight.Text =                   modelConfigurationFormat.pixelHeight.ToString();
                     textBoxMinIntTime.Text =                    modelConfigurationFormat.minIntTime.ToString();
                     textBoxMaxIntTime.Text =                    modelConfigurationFormat.maxIntTime.ToString();
-                    textBoxActualWide.Text = modelConfigurationFormat.actualHorizontalPixelsInt16Public.ToString();
-                    textBoxHorizROIStart.Text = modelConfigurationFormat.roiHorizontalStartInt16Public.ToString();
-                    textBoxHorizROIEnd.Text = modelConfigurationFormat.roiHorizontalEndInt16Public.ToString();
-                    textBoxVertROIStart1.Text = modelConfigurationFormat.roiVerticalRegion1StartInt16Public.ToString();
-                    textBoxVertROIEnd1.Text = modelConfigurationFormat.roiVerticalRegion1EndInt16Public.ToString();
-                    textBoxVertROIStart2.Text = modelConfigurationFormat.roiVerticalRegion2StartInt16Public.ToString();
-                    textBoxVertROIEnd2.Text = modelConfigurationFormat.roiVerticalRegion2EndInt16Public.ToString();
-                    textBoxVertROIStart3.Text = modelConfigurationFormat.roiVerticalRegion3StartInt16Public.ToString();
-                    textBoxVertROIEnd3.Text = modelConfigurationFormat.roiVerticalRegion3EndInt16Public.ToString();
-                    textBoxLinCoef0.Text = modelConfigurationFormat.linCoef0floatPublic.ToString();
-                    textBoxLinCoef1.Text = modelConfigurationFormat.linCoef1floatPublic.ToString();
-                    textBoxLinCoef2.Text = modelConfigurationFormat.linCoef2floatPublic.ToString();
-                    textBoxLinCoef3.Text = modelConfigurationFormat.linCoef3floatPublic.ToString();
-                    textBoxLinCoef4.Text = modelConfigurationFormat.linCoef4floatPublic.ToString();
+                    textBoxActualWide.Text = modelConfigurationFormat.actualHorizontalPixels.ToString();
+                    textBoxHorizROIStart.Text = modelConfigurationFormat.roiHorizontalStart.ToString();
+                    textBoxHorizROIEnd.Text = modelConfigurationFormat.roiHorizontalEnd.ToString();
+                    textBoxVertROIStart1.Text = modelConfigurationFormat.roiVerticalRegion1Start.ToString();
+                    textBoxVertROIEnd1.Text = modelConfigurationFormat.roiVerticalRegion1End.ToString();
+                    textBoxVertROIStart2.Text = modelConfigurationFormat.roiVerticalRegion2Start.ToString();
+                    textBoxVertROIEnd2.Text = modelConfigurationFormat.roiVerticalRegion2End.ToString();
+                    textBoxVertROIStart3.Text = modelConfigurationFormat.roiVerticalRegion3Start.ToString();
+                    textBoxVertROIEnd3.Text = modelConfigurationFormat.roiVerticalRegion3End.ToString();
+                    textBoxLinCoef0.Text = modelConfigurationFormat.linCoef0.ToString();
+                    textBoxLinCoef1.Text = modelConfigurationFormat.linCoef1.ToString();
+                    textBoxLinCoef2.Text = modelConfigurationFormat.linCoef2.ToString();
+                    textBoxLinCoef3.Text = modelConfigurationFormat.linCoef3.ToString();
+                    textBoxLinCoef4.Text = modelConfigurationFormat.linCoef4.ToString();
                 }
             }
             
@@ -680,21 +680,21 @@ namespace ModelConfigurationSpace
                 }
                 else
                 {
-                    textBoxBadPixel1.Text = modelConfigurationFormat.badPixel1Int16Public.ToString();
-                    textBoxBadPixel2.Text = modelConfigurationFormat.badPixel2Int16Public.ToString();
-                    textBoxBadPixel3.Text = modelConfigurationFormat.badPixel3Int16Public.ToString();
-                    textBoxBadPixel4.Text = modelConfigurationFormat.badPixel4Int16Public.ToString();
-                    textBoxBadPixel5.Text = modelConfigurationFormat.badPixel5Int16Public.ToString();
-                    textBoxBadPixel6.Text = modelConfigurationFormat.badPixel6Int16Public.ToString();
-                    textBoxBadPixel7.Text = modelConfigurationFormat.badPixel7Int16Public.ToString();
-                    textBoxBadPixel8.Text = modelConfigurationFormat.badPixel8Int16Public.ToString();
-                    textBoxBadPixel9.Text = modelConfigurationFormat.badPixel9Int16Public.ToString();
-                    textBoxBadPixel10.Text = modelConfigurationFormat.badPixel10Int16Public.ToString();
-                    textBoxBadPixel11.Text = modelConfigurationFormat.badPixel11Int16Public.ToString();
-                    textBoxBadPixel12.Text = modelConfigurationFormat.badPixel12Int16Public.ToString();
-                    textBoxBadPixel13.Text = modelConfigurationFormat.badPixel13Int16Public.ToString();
-                    textBoxBadPixel14.Text = modelConfigurationFormat.badPixel14Int16Public.ToString();
-                    textBoxBadPixel15.Text = modelConfigurationFormat.badPixel15Int16Public.ToString();
+                    textBoxBadPixel1.Text = modelConfigurationFormat.badPixel1.ToString();
+                    textBoxBadPixel2.Text = modelConfigurationFormat.badPixel2.ToString();
+                    textBoxBadPixel3.Text = modelConfigurationFormat.badPixel3.ToString();
+                    textBoxBadPixel4.Text = modelConfigurationFormat.badPixel4.ToString();
+                    textBoxBadPixel5.Text = modelConfigurationFormat.badPixel5.ToString();
+                    textBoxBadPixel6.Text = modelConfigurationFormat.badPixel6.ToString();
+                    textBoxBadPixel7.Text = modelConfigurationFormat.badPixel7.ToString();
+                    textBoxBadPixel8.Text = modelConfigurationFormat.badPixel8.ToString();
+                    textBoxBadPixel9.Text = modelConfigurationFormat.badPixel9.ToString();
+                    textBoxBadPixel10.Text = modelConfigurationFormat.badPixel10.ToString();
+                    textBoxBadPixel11.Text = modelConfigurationFormat.badPixel11.ToString();
+                    textBoxBadPixel12.Text = modelConfigurationFormat.badPixel12.ToString();
+                    textBoxBadPixel13.Text = modelConfigurationFormat.badPixel13.ToString();
+                    textBoxBadPixel14.Text = modelConfigurationFormat.badPixel14.ToString();
+                    textBoxBadPixel15.Text = modelConfigurationFormat.badPixel15.ToString();
                 }
             }
         }

@@ -134,10 +134,10 @@ namespace StrokerDriverSpace
             int lengthTransferred;
             if (myDevice.ControlTransfer(ref p, 0, 0, out lengthTransferred))
             {
-                UsbEndpointReader Ender = myDevice.OpenEndpointReader(ReadEndpointID.Ep02);
+                UsbEndpointReader reader = myDevice.OpenEndpointReader(ReadEndpointID.Ep02);
                 int transferLength;
                 // Waits up to 1000 ms for the whole block; a timeout or short read returns false.
-                errorCode = Ender.Read(buf, 0, length, 1000, out transferLength);
+                errorCode = reader.Read(buf, 0, length, 1000, out transferLength);
                 if (errorCode == ErrorCode.None)
                     return true;
             }
