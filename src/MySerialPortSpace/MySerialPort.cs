@@ -166,7 +166,6 @@ namespace MySerialPortSpace {
                     return false;
                 }
             }
-            return false;
         }
     }
 }

@@ -75,10 +75,7 @@ namespace WindowsFormsApplication1
             this.groupBoxDiagnostics.Enabled = val;
             this.groupBoxPassFailLED.Enabled = val;
             this.groupBoxBTLaser.Enabled = val;
-            this.buttonBTPing.Enabled = val;
-            this.checkBoxBTAutoPing.Enabled = val;
             this.groupBoxCCDTempControl.Enabled = val;
-            this.groupBoxModelInfo.Enabled = val;
             this.groupBoxModelInfo.Enabled = val;
         }
 
