@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Stroker.Tests
 {
-    /// <summary>The Model Configuration window's jobs, through the window, against the simulated spectrometer.</summary>
+    /// <summary>What the Model Configuration window does, through the window, against the simulated spectrometer.</summary>
     public class ModelConfigurationTests
     {
         static readonly int[] Pages = { 0, 1, 2, 4, 5 };

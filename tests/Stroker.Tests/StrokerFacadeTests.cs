@@ -7,7 +7,7 @@ using Xunit;
 namespace Stroker.Tests
 {
     /// <summary>
-    /// The Stroker facade's jobs for its callers, through new Stroker(9386, 9) as the program
+    /// What the Stroker facade does for its callers, through new Stroker(9386, 9) as the program
     /// creates it, against the simulated spectrometer on each family and USB stack.
     /// </summary>
     public class StrokerFacadeTests
