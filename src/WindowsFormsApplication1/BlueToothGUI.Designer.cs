@@ -1300,7 +1300,7 @@ namespace WindowsFormsApplication1
             this.Name = "BlueToothGUI";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "BlueToothGUI";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BlueToothGUI_Leave);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BlueToothGUI_FormClosing);
             this.groupBoxPassFailLED.ResumeLayout(false);
             this.groupBoxPassFailLED.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown2)).EndInit();

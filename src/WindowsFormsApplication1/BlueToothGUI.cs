@@ -140,10 +140,9 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void BlueToothGUI_Leave(object sender, EventArgs e)
+        private void BlueToothGUI_FormClosing(object sender, EventArgs e)
         {
-            // The designer wires this to FormClosing despite its name, so the device is
-            // disconnected whenever the form closes.
+            // The device is disconnected whenever the form closes.
             BTComm.DisconnectDevice();
         }
 
