@@ -11,7 +11,6 @@
  * -----------------------------------------------------------------
  */
 using System;
-using System.Text;
 using System.Windows.Forms;
 
 namespace StrokerDeviceSpace
